@@ -17,7 +17,7 @@ namespace VeldaLia.Tests {
         }
         [Fact]
         public void ReadsAbsence() {
-            Assert.Equal(new object[] { true, false, 2, 0, "Fever" }, new object[] { _Doc.GetKetuStudent(2, 2, 2, 12),
+            Assert.Equal(new object[] { true, false, 1, 0, "Fever" }, new object[] { _Doc.GetKetuStudent(2, 2, 2, 12),
                 _Doc.GetKetuStudent(2, 2, 1, 12), _Doc.GetKetuStudentRiyuId(2, 2, 12), _Doc.GetKetuStudentRiyuId(1, 2, 6), _Doc.GetKetuStudentAnother(1, 2, 5) });
         }
         [Fact]
