@@ -41,7 +41,8 @@ namespace SyvovioLibrary7 {
             return Find("K", myKumi, myBan, myNichi)?[6];
         }
         private string[] Find(params object[] myKeys) {
-            return System.Array.Find(_Lines, myLine => myLine.StartsWith(string.Join(",", myKeys) + ","))?.Split(',');
+            string key = string.Join(",", myKeys) + ",";
+            return System.Array.Find(_Lines, myLine => myLine.StartsWith(key))?.Split(',');
         }
     }
 }
